@@ -1,5 +1,7 @@
 // The host program's part: a session with its settings, the settings dialog, then the settings printed.
+// Example.exe [SETTINGS.json]: reads the settings from the file where it exists, writes them back after OK.
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 
@@ -10,12 +12,17 @@ namespace Obsalin.Example
         [STAThread]
         private static void Main(string[] args)
         {
-            var session = new AppSession("example", "Example", new AppSettings());
+            var file = args.Length > 0 ? args[0] : null;
+            var cfg = file != null && File.Exists(file)
+                ? JsonConvert.DeserializeObject<AppSettings>(File.ReadAllText(file))
+                : new AppSettings();
+            var session = new AppSession("example", "Example", cfg);
 
             Application.EnableVisualStyles();
             using (var form = new FrmLocantoChSetting(session))
             {
-                form.ShowDialog();
+                if (form.ShowDialog() == DialogResult.OK && file != null)
+                    File.WriteAllText(file, JsonConvert.SerializeObject(session.Cfg, Formatting.Indented));
             }
             Console.WriteLine(JsonConvert.SerializeObject(session.Cfg, Formatting.Indented));
         }

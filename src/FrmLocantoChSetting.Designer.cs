@@ -339,6 +339,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmLocantoChSetting";
             this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmLocantoChSetting_FormClosed);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();

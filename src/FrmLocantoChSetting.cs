@@ -93,6 +93,22 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
+        private void FrmLocantoChSetting_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            //Store the edited values when OK closed the form
+            if (DialogResult != DialogResult.OK) return;
+            var cfg = Session.Cfg;
+            cfg.Username = Username.Text;
+            cfg.Password = string.IsNullOrEmpty(Password.Text) ? "" : Password.Text.EncryptRSA(SERT("⁋⁞⁈⁙\u206B\u200B\u2009⁞\u2008⁶⁓\u206C\u2073ⁱ\u200B\u206E⁉⁓\u2067ⁱ", 558309439));
+            if (int.TryParse(IntervalListMin.Text, out var listMin)) cfg.IntervalListMin = listMin;
+            if (int.TryParse(IntervalListMax.Text, out var listMax)) cfg.IntervalListMax = listMax;
+            if (int.TryParse(IntervalNextPageMin.Text, out var nextPageMin)) cfg.IntervalNextPageMin = nextPageMin;
+            if (int.TryParse(IntervalNextPageMax.Text, out var nextPageMax)) cfg.IntervalNextPageMax = nextPageMax;
+            if (int.TryParse(IntervalDetailMin.Text, out var detailMin)) cfg.IntervalDetailMin = detailMin;
+            if (int.TryParse(IntervalDetailMax.Text, out var detailMax)) cfg.IntervalDetailMax = detailMax;
+            cfg.FilterUrls = FilterUrls.Text;
+        }
+
         public void SetCfg(AppSettings cfg)
         {
             //Set values for control

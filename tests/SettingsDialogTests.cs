@@ -112,6 +112,45 @@ namespace Obsalin.Tests
         }
 
         [Fact]
+        public void OkStoresTheEditedSettings()
+        {
+            var session = new AppSession("c", "n", new AppSettings { IntervalListMin = 3 });
+            using (var form = new FrmLocantoChSetting(session))
+            {
+                form.Shown += (s, e) =>
+                {
+                    Find<UITextBox>(form, "Username").Text = "bob";
+                    Find<UITextBox>(form, "Password").Text = "pa55";
+                    Find<UITextBox>(form, "IntervalListMin").Text = "x";
+                    Find<UITextBox>(form, "IntervalListMax").Text = "12";
+                    Find<UITextBox>(form, "IntervalDetailMax").Text = "7";
+                    Find<UITextBox>(form, "FilterUrls").Text = "a.example";
+                    Find<Button>(form, "btnOK").PerformClick();
+                };
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            }
+
+            var cfg = session.Cfg;
+            Assert.Equal("bob", cfg.Username);
+            Assert.Equal("pa55", cfg.Password.DecryptRSA(PasswordKey));
+            Assert.Equal(3, cfg.IntervalListMin);
+            Assert.Equal(12, cfg.IntervalListMax);
+            Assert.Equal(7, cfg.IntervalDetailMax);
+            Assert.Equal("a.example", cfg.FilterUrls);
+
+            using (var form = new FrmLocantoChSetting(session))
+            {
+                form.Shown += (s, e) =>
+                {
+                    Find<UITextBox>(form, "Username").Text = "eve";
+                    Find<Button>(form, "btnCancel").PerformClick();
+                };
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+            }
+            Assert.Equal("bob", cfg.Username);
+        }
+
+        [Fact]
         public void SetDataSwapsResultsAndLogs()
         {
             var session = new AppSession("c", "n", new AppSettings());
