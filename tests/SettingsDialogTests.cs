@@ -85,6 +85,29 @@ namespace Obsalin.Tests
         }
 
         [Fact]
+        public void PreviewFailureGoesToAppDebug()
+        {
+            var session = new AppSession("c", "n", new AppSettings());
+            var log = new System.IO.StringWriter();
+            var listener = new System.Diagnostics.TextWriterTraceListener(log);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+            try
+            {
+                using (var form = Open(session))
+                {
+                    session.Cfg = null;
+                    Find<UITextBox>(form, "FilterPhoneInitial").Text = "79";
+                    Assert.Equal(SERT("㬁㬏", 1084439343) + BaseConfig<CT>.Current.PhoneInitial, Find<UILabel>(form, "FilterPhoneInitialInfo").Text);
+                }
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(listener);
+            }
+            Assert.Contains("Object reference", log.ToString());
+        }
+
+        [Fact]
         public void CheckboxSetsSaveOnlyHasPhone()
         {
             var session = new AppSession("c", "n", new AppSettings());
