@@ -5,105 +5,105 @@ namespace Obsalin;
 public class AppSettings
 {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string 手机格式;
+    private string _phoneFormat;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string 首选手机开头;
+    private string _filterPhoneInitial;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string 登录用户名;
+    private string _username;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string 登录密码;
+    private string _password;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool 只保存有手机的账号;
+    private bool _isSaveOnlyHasPhone;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int 列表间隔min;
+    private int _intervalListMin;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int 列表间隔max;
+    private int _intervalListMax;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int 下一页间隔min;
+    private int _intervalNextPageMin;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int 下一页间隔max;
+    private int _intervalNextPageMax;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int 详情间隔min;
+    private int _intervalDetailMin;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int 详情间隔max;
+    private int _intervalDetailMax;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private string _filterUrls;
 
     public string PhoneFormat
     {
-        get => 手机格式;
-        set => 手机格式 = value;
+        get => _phoneFormat;
+        set => _phoneFormat = value;
     }
 
     public string FilterPhoneInitial
     {
-        get => 首选手机开头;
-        set => 首选手机开头 = value;
+        get => _filterPhoneInitial;
+        set => _filterPhoneInitial = value;
     }
 
     public string Username
     {
-        get => 登录用户名;
-        set => 登录用户名 = value;
+        get => _username;
+        set => _username = value;
     }
 
     public string Password
     {
-        get => 登录密码;
-        set => 登录密码 = value;
+        get => _password;
+        set => _password = value;
     }
 
     public bool IsSaveOnlyHasPhone
     {
-        get => 只保存有手机的账号;
-        set => 只保存有手机的账号 = value;
+        get => _isSaveOnlyHasPhone;
+        set => _isSaveOnlyHasPhone = value;
     }
 
     public int IntervalListMin
     {
-        get => 列表间隔min;
-        set => 列表间隔min = value;
+        get => _intervalListMin;
+        set => _intervalListMin = value;
     }
 
     public int IntervalListMax
     {
-        get => 列表间隔max;
-        set => 列表间隔max = value;
+        get => _intervalListMax;
+        set => _intervalListMax = value;
     }
 
     public int IntervalNextPageMin
     {
-        get => 下一页间隔min;
-        set => 下一页间隔min = value;
+        get => _intervalNextPageMin;
+        set => _intervalNextPageMin = value;
     }
 
     public int IntervalNextPageMax
     {
-        get => 下一页间隔max;
-        set => 下一页间隔max = value;
+        get => _intervalNextPageMax;
+        set => _intervalNextPageMax = value;
     }
 
     public int IntervalDetailMin
     {
-        get => 详情间隔min;
-        set => 详情间隔min = value;
+        get => _intervalDetailMin;
+        set => _intervalDetailMin = value;
     }
 
     public int IntervalDetailMax
     {
-        get => 详情间隔max;
-        set => 详情间隔max = value;
+        get => _intervalDetailMax;
+        set => _intervalDetailMax = value;
     }
 
     public string FilterUrls
