@@ -338,7 +338,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(600, 470);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmLocantoChSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoChSetting_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmLocantoChSetting_FormClosed);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
