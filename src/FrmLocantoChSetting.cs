@@ -166,7 +166,7 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var arr = global::Extensions.Split(FilterPhoneInitial.Text, SERT("\uE4A4", 825746591), StringSplitOptions.None);
+                        var arr = FilterPhoneInitial.Text.Split(SERT("\uE4A4", 825746591), StringSplitOptions.None);
                         var arr2 = new List<string>();
                         foreach (var a in arr)
                         {
